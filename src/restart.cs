@@ -8,6 +8,6 @@ public class restart : MonoBehaviour
 	/// </summary>
 	public void RestartGame()
 	{
-		
+		Application.LoadLevel(Application.loadedLevel);
 	}
 }
